@@ -160,7 +160,7 @@ public class EPOSCorpCClient : ClientBase<IEPOSCorpC>, IEPOSCorpC
         return this.Channel.SaveStore(out Message, s);
     }
 
-    public List<AssignedTask> GetTasks(out string Message, out int TotalRows, TaskFilter Filter, TaskSortOptions SortField, bool Ascending, int StartRow, int NumRows)
+    public List<AssignedTask> GetTasks(out string Message, out int TotalRows, EPOSStoreServiceS.TaskFilter Filter, TaskSortOptions SortField, bool Ascending, int StartRow, int NumRows)
     {
         return this.Channel.GetTasks(out Message, out TotalRows, Filter, SortField, Ascending, StartRow, NumRows);
     }

@@ -2,7 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using CorpPOCO;
-using EPOSCorpServiceS;
+using EPOSCorpServiceC;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

@@ -81,7 +81,7 @@ public interface IEPOSCorpC {
     bool SaveStore(out string Message, CorpPOCO.Store s);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSCorpC/GetTasks", ReplyAction="http://tempuri.org/IEPOSCorpC/GetTasksResponse")]
-    System.Collections.Generic.List<CorpPOCO.AssignedTask> GetTasks(out string Message, out int TotalRows, EPOSCorpServiceC.TaskFilter Filter, EPOSCorpServiceC.TaskSortOptions SortField, bool Ascending, int StartRow, int NumRows);
+    System.Collections.Generic.List<CorpPOCO.AssignedTask> GetTasks(out string Message, out int TotalRows, EPOSStoreServiceS.TaskFilter Filter, EPOSCorpServiceC.TaskSortOptions SortField, bool Ascending, int StartRow, int NumRows);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSCorpC/GetTotalTasks", ReplyAction="http://tempuri.org/IEPOSCorpC/GetTotalTasksResponse")]
     bool GetTotalTasks(out string Message, out int TotalNew, out int TotalFailed, string Source);

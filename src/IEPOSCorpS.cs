@@ -12,7 +12,7 @@ public interface IEPOSCorpS
     CorpPOCO.Item GetItem(out string Message, string ItemID);
 
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSCorpS/GetItems", ReplyAction="http://tempuri.org/IEPOSCorpS/GetItemsResponse")]
-    System.Collections.Generic.List<CorpPOCO.Item> GetItems(out string Message, out int TotalRows, EPOSCorpServiceS.ItemFilter Filter, EPOSCorpServiceS.ItemSortOptions SortField, bool Ascending, int StartRow, int NumRows);
+    System.Collections.Generic.List<CorpPOCO.Item> GetItems(out string Message, out int TotalRows, EPOSCorpServiceC.ItemFilter Filter, EPOSCorpServiceC.ItemSortOptions SortField, bool Ascending, int StartRow, int NumRows);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSCorpS/SaveItem", ReplyAction="http://tempuri.org/IEPOSCorpS/SaveItemResponse")]
     bool SaveItem(out string Message, CorpPOCO.Item i);
@@ -21,7 +21,7 @@ public interface IEPOSCorpS
     CorpPOCO.Customer GetCustomer(out string Message, string CustomerID);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSCorpS/GetCustomers", ReplyAction="http://tempuri.org/IEPOSCorpS/GetCustomersResponse")]
-    System.Collections.Generic.List<CorpPOCO.Customer> GetCustomers(out string Message, out int TotalRows, EPOSCorpServiceS.CustomerFilter Filter, EPOSCorpServiceS.CustomerSortOptions SortField, bool Ascending, int StartRow, int NumRows);
+    System.Collections.Generic.List<CorpPOCO.Customer> GetCustomers(out string Message, out int TotalRows, EPOSCorpServiceC.CustomerFilter Filter, EPOSCorpServiceC.CustomerSortOptions SortField, bool Ascending, int StartRow, int NumRows);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSCorpS/GetCustomerBalance", ReplyAction="http://tempuri.org/IEPOSCorpS/GetCustomerBalanceResponse")]
     decimal GetCustomerBalance(out string Message, string CustomerID);
@@ -111,7 +111,7 @@ public interface IEPOSCorpS
     System.Collections.Generic.List<CorpPOCO.Customer> TMGetCustomers(out string Message, System.Collections.Generic.List<string> CustomerIDs);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSCorpS/TMGetPriceChanges", ReplyAction="http://tempuri.org/IEPOSCorpS/TMGetPriceChangesResponse")]
-    System.Collections.Generic.List<EPOSCorpServiceS.PriceChange> TMGetPriceChanges(out string Message, out int TotalRows, int TaskID, int StartRow, int NumRows);
+    System.Collections.Generic.List<EPOSCorpServiceC.PriceChange> TMGetPriceChanges(out string Message, out int TotalRows, int TaskID, int StartRow, int NumRows);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSCorpS/GetStoreTransfer", ReplyAction="http://tempuri.org/IEPOSCorpS/GetStoreTransferResponse")]
     CorpPOCO.StoreTransfer GetStoreTransfer(out string Message, int StoreTransferID);

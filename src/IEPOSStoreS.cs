@@ -258,7 +258,7 @@ public interface IEPOSStoreS {
     bool TMUpdateCustomers(out System.Collections.Generic.List<CorpPOCO.AssignedTask> ut, System.Collections.Generic.List<CorpPOCO.AssignedTask> t, System.Collections.Generic.List<CorpPOCO.Customer> c);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSStoreS/TMUpdatePrices", ReplyAction="http://tempuri.org/IEPOSStoreS/TMUpdatePricesResponse")]
-    bool TMUpdatePrices(out string Message, CorpPOCO.AssignedTask t, System.Collections.Generic.List<EPOSStoreServiceS.PriceChange> PriceChanges);
+    bool TMUpdatePrices(out string Message, CorpPOCO.AssignedTask t, System.Collections.Generic.List<EPOSCorpServiceC.PriceChange> PriceChanges);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEPOSStoreS/MRClearEnerpriseForSync", ReplyAction="http://tempuri.org/IEPOSStoreS/MRClearEnerpriseForSyncResponse")]
     bool MRClearEnerpriseForSync();

@@ -4,10 +4,6 @@ namespace Clients
     using System.ServiceModel;
     using System.ServiceModel.Security;
     using System;
-    using EPOSCorpS;
-    using EPOSCorpL;
-    using EPOSCorpC;
-    using EPOSStoreS;
 
     public static class ClientUtility
     {

@@ -368,7 +368,7 @@ public class EPOSStoreSClient : System.ServiceModel.ClientBase<IEPOSStoreS>, IEP
         return base.Channel.TMUpdateCustomers(out ut, t, c);
     }
     
-    public bool TMUpdatePrices(out string Message, CorpPOCO.AssignedTask t, System.Collections.Generic.List<EPOSStoreServiceS.PriceChange> PriceChanges) {
+    public bool TMUpdatePrices(out string Message, CorpPOCO.AssignedTask t, System.Collections.Generic.List<EPOSCorpServiceC.PriceChange> PriceChanges) {
         return base.Channel.TMUpdatePrices(out Message, t, PriceChanges);
     }
     
