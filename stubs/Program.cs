@@ -13,7 +13,7 @@ namespace EPOSServices
         {
             int port = int.Parse(args[0]);
             Open(port);
-            Console.WriteLine("EPOS stand-in listening on http://127.0.0.1:{0}/ (eposcc, eposcs)", port);
+            Console.WriteLine("EPOS stand-in listening on http://127.0.0.1:{0}/ (eposcc, eposcs, eposcl)", port);
             Thread.Sleep(Timeout.Infinite);
         }
 
@@ -23,7 +23,9 @@ namespace EPOSServices
             var corp = new ServiceHost(new CorpService());
             corp.AddServiceEndpoint(typeof(IEPOSCorpC), new WSHttpBinding(SecurityMode.None), root + "eposcc");
             corp.AddServiceEndpoint(typeof(IEPOSCorpS), new WSHttpBinding(SecurityMode.None), root + "eposcs");
-            var hosts = new List<ServiceHost> { corp };
+            var licence = new ServiceHost(new LicenceService());
+            licence.AddServiceEndpoint(typeof(IEPOSCorpL), new WSHttpBinding(SecurityMode.None), root + "eposcl");
+            var hosts = new List<ServiceHost> { corp, licence };
             hosts.ForEach(h => h.Open());
             return hosts;
         }

@@ -47,6 +47,13 @@ public class ServerFixture : IDisposable
         return c;
     }
 
+    public CorpLClient CorpL()
+    {
+        var c = new CorpLClient("127.0.0.1", Port, Credentials());
+        Unsecure(c.Endpoint);
+        return c;
+    }
+
     public void Dispose()
     {
         hosts.ForEach(h => h.Close());
