@@ -183,30 +183,15 @@ namespace EPOSServices
             return Lists.List(StoreTransfers.Rows, Filter, "StoreTransferID", Ascending, StartRow, NumRows, out TotalRows);
         }
 
-        public StoreTransfer GetStoreTransfer(out string Message, int StoreTransferID)
-        {
-            return Found(StoreTransfers.Find(StoreTransferID), out Message, "Store transfer " + StoreTransferID);
-        }
-
         public bool SaveStoreTransfer(out string Message, out StoreTransfer savedst, StoreTransfer st)
         {
             return Saved(savedst = StoreTransfers.Save(st), out Message);
-        }
-
-        public bool DeleteStoreTransfer(out string Message, int StoreTransferID)
-        {
-            return Done(StoreTransfers.Delete(StoreTransferID), out Message, "Store transfer " + StoreTransferID);
         }
 
         public List<TransferRequest> GetTransferRequests(out string Message, out int TotalRows, TransferRequestFilter Filter, bool Ascending, int StartRow, int NumRows)
         {
             Message = "OK";
             return Lists.List(TransferRequests.Rows, Filter, "TransferRequestID", Ascending, StartRow, NumRows, out TotalRows);
-        }
-
-        public TransferRequest GetTransferRequest(out string Message, int TransferRequestID, string LocationCreated)
-        {
-            return Found(TransferRequests.Find(TransferRequestID, LocationCreated), out Message, "Transfer request " + TransferRequestID + " of " + LocationCreated);
         }
 
         public bool SaveTransferRequest(out string Message, TransferRequest tr)

@@ -100,8 +100,7 @@ namespace EPOSServices
 
         public bool SendMultipleStoreTotals(out string Message, List<StoreTotal> tlist)
         {
-            tlist.ForEach(t => StoreTotals.Save(t));
-            return Saved(tlist, out Message);
+            return SaveAll(out Message, tlist, StoreTotals);
         }
 
         public DateTime? GetLastTotalsDate(out string Message, string StoreID)
@@ -121,8 +120,7 @@ namespace EPOSServices
 
         public bool SendCustomerSpending(out string Message, List<CustomerSpending> cs)
         {
-            cs.ForEach(s => Spending.Save(s));
-            return Saved(cs, out Message);
+            return SaveAll(out Message, cs, Spending);
         }
 
         public List<ItemStoreInformation> GetItemInformation(out string Message, string ItemID)

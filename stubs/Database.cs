@@ -44,6 +44,12 @@ namespace EPOSServices
             return true;
         }
 
+        protected static bool SaveAll<T>(out string Message, List<T> records, Table<T> table) where T : class
+        {
+            records.ForEach(r => table.Save(r));
+            return Saved(records, out Message);
+        }
+
         protected static List<T> All<T>(IEnumerable<T> rows, out string Message)
         {
             Message = "OK";
@@ -141,6 +147,21 @@ namespace EPOSServices
             return Done(c != null, out Message, "Customer " + OldCustomerID);
         }
 
+        public StoreTransfer GetStoreTransfer(out string Message, int StoreTransferID)
+        {
+            return Found(StoreTransfers.Find(StoreTransferID), out Message, "Store transfer " + StoreTransferID);
+        }
+
+        public bool DeleteStoreTransfer(out string Message, int StoreTransferID)
+        {
+            return Done(StoreTransfers.Delete(StoreTransferID), out Message, "Store transfer " + StoreTransferID);
+        }
+
+        public TransferRequest GetTransferRequest(out string Message, int TransferRequestID, string LocationCreated)
+        {
+            return Found(TransferRequests.Find(TransferRequestID, LocationCreated), out Message, "Transfer request " + TransferRequestID + " of " + LocationCreated);
+        }
+
         // Each set price of a change goes onto its item; items that are missing are named in Message.
         protected bool ApplyPrices(out string Message, List<PriceChange> PriceChanges)
         {
@@ -196,14 +217,12 @@ namespace EPOSServices
 
         public bool MRSaveCustomers(out string Message, List<Customer> Customers)
         {
-            Customers.ForEach(c => this.Customers.Save(c));
-            return Saved(Customers, out Message);
+            return SaveAll(out Message, Customers, this.Customers);
         }
 
         public bool MRSaveItems(out string Message, List<Item> Items)
         {
-            Items.ForEach(i => this.Items.Save(i));
-            return Saved(Items, out Message);
+            return SaveAll(out Message, Items, this.Items);
         }
 
         public List<Item> TMGetItems(out string Message, List<string> ItemIDs)

@@ -13,7 +13,7 @@ namespace EPOSServices
         {
             int port = int.Parse(args[0]);
             Open(port);
-            Console.WriteLine("EPOS stand-in listening on http://127.0.0.1:{0}/ (eposcc, eposcs, eposcl)", port);
+            Console.WriteLine("EPOS stand-in listening on http://127.0.0.1:{0}/ (eposcc, eposcs, eposcl, eposss)", port);
             Thread.Sleep(Timeout.Infinite);
         }
 
@@ -25,7 +25,9 @@ namespace EPOSServices
             corp.AddServiceEndpoint(typeof(IEPOSCorpS), new WSHttpBinding(SecurityMode.None), root + "eposcs");
             var licence = new ServiceHost(new LicenceService());
             licence.AddServiceEndpoint(typeof(IEPOSCorpL), new WSHttpBinding(SecurityMode.None), root + "eposcl");
-            var hosts = new List<ServiceHost> { corp, licence };
+            var store = new ServiceHost(new StoreService());
+            store.AddServiceEndpoint(typeof(IEPOSStoreS), new WSHttpBinding(SecurityMode.None), root + "eposss");
+            var hosts = new List<ServiceHost> { corp, licence, store };
             hosts.ForEach(h => h.Open());
             return hosts;
         }

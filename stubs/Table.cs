@@ -43,6 +43,16 @@ namespace EPOSServices
             return r;
         }
 
+        public bool Contains(T r)
+        {
+            return rows.Any(x => Key(x) == Key(r));
+        }
+
+        public void Clear()
+        {
+            rows.Clear();
+        }
+
         public bool Delete(params object[] key)
         {
             string k = string.Join("|", key);

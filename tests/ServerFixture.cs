@@ -54,6 +54,13 @@ public class ServerFixture : IDisposable
         return c;
     }
 
+    public StoreSClient StoreS()
+    {
+        var c = new StoreSClient("127.0.0.1", Port, Credentials());
+        Unsecure(c.Endpoint);
+        return c;
+    }
+
     public void Dispose()
     {
         hosts.ForEach(h => h.Close());
