@@ -229,13 +229,7 @@ namespace EPOSServices
 
         public bool MarkStoreTransferGroupCompleted(out string Message, int StoreTransferGroupID)
         {
-            StoreTransferGroup g = StoreTransferGroups.Find(StoreTransferGroupID);
-            if (g != null)
-            {
-                g.Completed = true;
-                g.DateCompleted = DateTime.Now;
-            }
-            return Done(g != null, out Message, "Store transfer group " + StoreTransferGroupID);
+            return Change(StoreTransferGroups, StoreTransferGroupID, g => { g.Completed = true; g.DateCompleted = DateTime.Now; }, out Message, "Store transfer group");
         }
 
         public InventoryBalance GetActiveInventoryBalance(out string Message)

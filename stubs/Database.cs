@@ -38,6 +38,15 @@ namespace EPOSServices
             return done;
         }
 
+        // Changes the record of that ID, or answers false naming it.
+        protected static bool Change<T>(Table<T> table, object id, Action<T> change, out string Message, string what) where T : class
+        {
+            T r = table.Find(id);
+            if (r != null)
+                change(r);
+            return Done(r != null, out Message, what + " " + id);
+        }
+
         protected static bool Saved(object r, out string Message)
         {
             Message = "OK";

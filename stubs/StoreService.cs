@@ -26,14 +26,6 @@ namespace EPOSServices
         readonly Table<Item> EnterpriseItems = new Table<Item>("ItemID");
         string[] corpAddress;
 
-        static bool Change<T>(Table<T> table, object id, Action<T> change, out string Message, string what) where T : class
-        {
-            T r = table.Find(id);
-            if (r != null)
-                change(r);
-            return Done(r != null, out Message, what + " " + id);
-        }
-
         static bool NoConnection(out string Message)
         {
             Message = "The stand-in has no web-shop connection.";
