@@ -89,7 +89,7 @@ public class CorpSTests : IClassFixture<ServerFixture>
         int departments = c.GetDepartmentIDs().Count;
         Assert.Equal(2, s.MRGetDepartments(out m, out total, 0, 2).Count);
         Assert.Equal(departments, total);
-        Assert.Equal(c.GetCategoryIDs().Skip(1).Take(2), s.MRGetCategories(out m, out total, 1, 2).Select(x => x.CategoryID));
+        Assert.Equal(c.GetCategoryIDs().OrderBy(id => id).Skip(1).Take(2), s.MRGetCategories(out m, out total, 1, 2).Select(x => x.CategoryID));
         Assert.Equal(c.GetVendorIDs().Count, s.MRGetVendors(out m, out total, 0, 100).Count);
 
         Assert.True(s.MRSaveCustomers(out m, new List<Customer> { new Customer { CustomerID = "S5-K1" }, new Customer { CustomerID = "S5-K2" } }));

@@ -61,6 +61,7 @@ public class StoreSTests : IClassFixture<ServerFixture>
     [Fact]
     public void T3_WebShopOrders()
     {
+        Assert.True(s.MarkOrdersSeen(out m));
         Assert.True(s.SaveOrder(out m, new CommerceOrder { OrderID = 31, OrderDate = DateTime.Today, Status = "New" }));
         Assert.True(s.SaveOrder(out m, new CommerceOrder { OrderID = 32, OrderDate = DateTime.Today, Status = "New" }));
         Assert.Equal(2, s.NewOrdersReceived(out m));
@@ -86,6 +87,7 @@ public class StoreSTests : IClassFixture<ServerFixture>
     [Fact]
     public void T4_AmazonOrders()
     {
+        Assert.True(s.MarkAZOrdersSeen(out m));
         Assert.True(s.SaveAZOrder(out m, new AZOrder { OrderID = "AZ-1", OrderDate = DateTime.Today, Status = "New" }));
         Assert.True(s.SaveAZOrder(out m, new AZOrder { OrderID = "AZ-2", OrderDate = DateTime.Today, Status = "New" }));
         Assert.Equal(2, s.NewAZOrdersReceived(out m));
