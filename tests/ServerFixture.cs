@@ -6,6 +6,10 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using Clients;
 using EPOSServices;
+using Xunit;
+
+// Mono's System.Configuration is not safe to read for the first time from several threads, so the classes' hosts open one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // Starts the stand-in's hosts in the test process on a free port of 127.0.0.1 and builds the wrappers on it.
 public class ServerFixture : IDisposable
