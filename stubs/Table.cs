@@ -24,10 +24,15 @@ namespace EPOSServices
             return string.Join("|", keys.Select(k => k.GetValue(r)));
         }
 
+        int At(string k)
+        {
+            return rows.FindIndex(r => Key(r) == k);
+        }
+
         public T Find(params object[] key)
         {
-            string k = string.Join("|", key);
-            return rows.FirstOrDefault(r => Key(r) == k);
+            int at = At(string.Join("|", key));
+            return at < 0 ? null : rows[at];
         }
 
         public T Save(T r)
@@ -35,7 +40,7 @@ namespace EPOSServices
             PropertyInfo id = keys[0];
             if (id.PropertyType == typeof(int) && (int)id.GetValue(r) == 0)
                 id.SetValue(r, rows.Select(x => (int)id.GetValue(x)).DefaultIfEmpty().Max() + 1);
-            int at = rows.FindIndex(x => Key(x) == Key(r));
+            int at = At(Key(r));
             if (at < 0)
                 rows.Add(r);
             else
@@ -45,7 +50,7 @@ namespace EPOSServices
 
         public bool Contains(T r)
         {
-            return rows.Any(x => Key(x) == Key(r));
+            return At(Key(r)) >= 0;
         }
 
         public void Clear()
