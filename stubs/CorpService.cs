@@ -21,8 +21,7 @@ namespace EPOSServices
 
         public List<Item> GetItems(out string Message, out int TotalRows, ItemFilter Filter, ItemSortOptions SortField, bool Ascending, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(Items.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, Items.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
         }
 
         public List<ItemCondensed> GetItemsCondensed(out string Message, out int TotalRows, ItemFilter Filter, ItemSortOptions SortField, bool Ascending, int StartRow, int NumRows)
@@ -38,8 +37,7 @@ namespace EPOSServices
 
         public List<Department> GetDepartments(out string Message, out int TotalRows, DepartmentFilter Filter, DepartmentSortOptions SortField, bool Ascending, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(Departments.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, Departments.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
         }
 
         public List<string> GetDepartmentIDs()
@@ -59,8 +57,7 @@ namespace EPOSServices
 
         public List<Category> GetCategories(out string Message, out int TotalRows, CategoryFilter Filter, CategorySortOptions SortField, bool Ascending, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(Categories.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, Categories.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
         }
 
         public List<string> GetCategoryIDs()
@@ -80,8 +77,7 @@ namespace EPOSServices
 
         public List<Vendor> GetVendors(out string Message, out int TotalRows, VendorFilter Filter, VendorSortOptions SortField, bool Ascending, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(Vendors.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, Vendors.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
         }
 
         public List<string> GetVendorIDs()
@@ -101,8 +97,7 @@ namespace EPOSServices
 
         public List<Customer> GetCustomers(out string Message, out int TotalRows, CustomerFilter Filter, CustomerSortOptions SortField, bool Ascending, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(Customers.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, Customers.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
         }
 
         public bool DeleteCustomer(out string Message, string CustID)
@@ -112,20 +107,17 @@ namespace EPOSServices
 
         public List<CustomerTransaction> GetCustomerTransactions(out string Message, out int TotalRows, CustomerTransactionFilter Filter, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(CustomerTransactions.Rows, Filter, "TransactionID", true, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, CustomerTransactions.Rows, Filter, "TransactionID", true, StartRow, NumRows);
         }
 
         public List<GiftCard> GetGiftCards(out string Message, out int TotalRows, GiftCardFilter Filter, GiftCardSortOptions SortField, bool Ascending, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(GiftCards.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, GiftCards.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
         }
 
         public List<GiftCardTransaction> GetGiftCardTransactions(out string Message, out int TotalRows, GiftCardTransactionFilter Filter, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(GiftCardTransactions.Rows, Filter, "TransactionID", true, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, GiftCardTransactions.Rows, Filter, "TransactionID", true, StartRow, NumRows);
         }
 
         public bool SaveOption(out string Message, Option o)
@@ -155,7 +147,7 @@ namespace EPOSServices
 
         public List<AssignedTask> GetTasks(out string Message, out int TotalRows, EPOSStoreServiceS.TaskFilter Filter, TaskSortOptions SortField, bool Ascending, int StartRow, int NumRows)
         {
-            return ListTasks(out Message, out TotalRows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
+            return Listed(out Message, out TotalRows, Tasks.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
         }
 
         protected override int NextTaskID()
@@ -179,8 +171,7 @@ namespace EPOSServices
 
         public List<StoreTransfer> GetStoreTransfers(out string Message, out int TotalRows, StoreTransferFilter Filter, bool Ascending, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(StoreTransfers.Rows, Filter, "StoreTransferID", Ascending, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, StoreTransfers.Rows, Filter, "StoreTransferID", Ascending, StartRow, NumRows);
         }
 
         public bool SaveStoreTransfer(out string Message, out StoreTransfer savedst, StoreTransfer st)
@@ -190,8 +181,7 @@ namespace EPOSServices
 
         public List<TransferRequest> GetTransferRequests(out string Message, out int TotalRows, TransferRequestFilter Filter, bool Ascending, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(TransferRequests.Rows, Filter, "TransferRequestID", Ascending, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, TransferRequests.Rows, Filter, "TransferRequestID", Ascending, StartRow, NumRows);
         }
 
         public bool SaveTransferRequest(out string Message, TransferRequest tr)
@@ -213,8 +203,7 @@ namespace EPOSServices
 
         public List<StoreTransferGroup> GetStoreTransferGroups(out string Message, out int TotalRows, StoreTransferGroupFilter Filter, bool Ascending, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(StoreTransferGroups.Rows, Filter, "StoreTransferGroupID", Ascending, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, StoreTransferGroups.Rows, Filter, "StoreTransferGroupID", Ascending, StartRow, NumRows);
         }
 
         public bool SaveStoreTransferGroup(out string Message, out StoreTransferGroup savedstg, StoreTransferGroup stg)
@@ -259,8 +248,7 @@ namespace EPOSServices
 
         public List<ItemStoreInformation> GetAllQuantities(out string Message, out int TotalRows, string StoreID, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.Page(ItemInformation.Rows.Where(i => i.StoreID == StoreID).OrderBy(i => i.ItemID), StartRow, NumRows, out TotalRows);
+            return Paged(out Message, out TotalRows, ItemInformation.Rows.Where(i => i.StoreID == StoreID).OrderBy(i => i.ItemID), StartRow, NumRows);
         }
 
         public List<ItemStoreInformation> GetMultipleQuantities(out string Message, string StoreID, List<string> ItemIDs)

@@ -65,6 +65,18 @@ namespace EPOSServices
             return rows.ToList();
         }
 
+        protected static List<T> Listed<T>(out string Message, out int TotalRows, IEnumerable<T> rows, object Filter, string SortField, bool Ascending, int StartRow, int NumRows)
+        {
+            Message = "OK";
+            return Lists.List(rows, Filter, SortField, Ascending, StartRow, NumRows, out TotalRows);
+        }
+
+        protected static List<T> Paged<T>(out string Message, out int TotalRows, IEnumerable<T> rows, int StartRow, int NumRows)
+        {
+            Message = "OK";
+            return Lists.Page(rows, StartRow, NumRows, out TotalRows);
+        }
+
         protected static decimal Sum(IEnumerable<decimal?> amounts, out string Message)
         {
             Message = "OK";
@@ -187,11 +199,6 @@ namespace EPOSServices
             return Done(missing.Count == 0, out Message, "Item " + string.Join(", ", missing));
         }
 
-        protected List<AssignedTask> ListTasks(out string Message, out int TotalRows, EPOSStoreServiceS.TaskFilter Filter, string SortField, bool Ascending, int StartRow, int NumRows)
-        {
-            Message = "OK";
-            return Lists.List(Tasks.Rows, Filter, SortField, Ascending, StartRow, NumRows, out TotalRows);
-        }
 
         public bool GetTotalTasks(out string Message, out int TotalNew, out int TotalFailed, string Source)
         {

@@ -52,9 +52,8 @@ namespace EPOSServices
 
         public List<CustomerSpending> GetCustomerSpending(out string Message, out int TotalRows, string StoreID, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.Page(CustomerTransactions.Rows.Where(t => t.StoreID == StoreID).GroupBy(t => t.CustomerID).OrderBy(g => g.Key)
-                .Select(g => new CustomerSpending { StoreID = StoreID, CustomerID = g.Key, Amount = g.Sum(t => t.Amount) }), StartRow, NumRows, out TotalRows);
+            return Paged(out Message, out TotalRows, CustomerTransactions.Rows.Where(t => t.StoreID == StoreID).GroupBy(t => t.CustomerID).OrderBy(g => g.Key)
+                .Select(g => new CustomerSpending { StoreID = StoreID, CustomerID = g.Key, Amount = g.Sum(t => t.Amount) }), StartRow, NumRows);
         }
 
         public List<ItemStoreInformation> GetItemInformation(out string Message, string StoreID, List<string> ItemIDs)
@@ -105,8 +104,7 @@ namespace EPOSServices
 
         public List<CommerceOrder> GetOrders(out string Message, out int TotalRows, OrderFilter Filter, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(Orders.Rows, Filter, "OrderID", true, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, Orders.Rows, Filter, "OrderID", true, StartRow, NumRows);
         }
 
         public CommerceOrder GetOrder(out string Message, int OrderID)
@@ -174,8 +172,7 @@ namespace EPOSServices
 
         public List<AZOrder> GetAZOrders(out string Message, out int TotalRows, AZOrderFilter Filter, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(AZOrders.Rows, Filter, "OrderID", true, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, AZOrders.Rows, Filter, "OrderID", true, StartRow, NumRows);
         }
 
         public AZOrder GetAZOrder(out string Message, string OrderID)
@@ -238,8 +235,7 @@ namespace EPOSServices
 
         public List<TransferRequest> GetTransferRequests(out string Message, out int TotalRows, EPOSStoreServiceS.TransferRequestFilter Filter, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(TransferRequests.Rows, Filter, "TransferRequestID", true, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, TransferRequests.Rows, Filter, "TransferRequestID", true, StartRow, NumRows);
         }
 
         public bool SaveTransferRequest(out string Message, out TransferRequest savedtr, TransferRequest tr)
@@ -289,7 +285,7 @@ namespace EPOSServices
 
         public List<AssignedTask> GetTasks(out string Message, out int TotalRows, TaskFilter Filter, EPOSStoreServiceS.TaskSortOptions SortField, bool Ascending, int StartRow, int NumRows)
         {
-            return ListTasks(out Message, out TotalRows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
+            return Listed(out Message, out TotalRows, Tasks.Rows, Filter, SortField.ToString(), Ascending, StartRow, NumRows);
         }
 
         public Department GetDepartment(out string Message, string DepartmentID)
@@ -304,8 +300,7 @@ namespace EPOSServices
 
         public List<StoreTransfer> GetStoreTransfers(out string Message, out int TotalRows, EPOSStoreServiceS.StoreTransferFilter Filter, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.List(StoreTransfers.Rows, Filter, "StoreTransferID", true, StartRow, NumRows, out TotalRows);
+            return Listed(out Message, out TotalRows, StoreTransfers.Rows, Filter, "StoreTransferID", true, StartRow, NumRows);
         }
 
         public bool SaveStoreTransfer(out string Message, StoreTransfer st)
@@ -392,8 +387,7 @@ namespace EPOSServices
         // The store's own records that the corp's copy lacks, a page at a time.
         static List<T> Extra<T>(out string Message, out int TotalRows, Table<T> own, Table<T> copy, int StartRow, int NumRows) where T : class
         {
-            Message = "OK";
-            return Lists.Page(own.Rows.Where(r => !copy.Contains(r)), StartRow, NumRows, out TotalRows);
+            return Paged(out Message, out TotalRows, own.Rows.Where(r => !copy.Contains(r)), StartRow, NumRows);
         }
 
         public bool MRSaveDepartments(out string Message, List<Department> Departments)
@@ -453,8 +447,7 @@ namespace EPOSServices
 
         public List<Customer> MRGetCustomersEnterprise(out string Message, out int TotalRows, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.Page(EnterpriseCustomers.Rows, StartRow, NumRows, out TotalRows);
+            return Paged(out Message, out TotalRows, EnterpriseCustomers.Rows, StartRow, NumRows);
         }
 
         public bool MRSaveItemsEnterprise(out string Message, List<Item> Items)
@@ -469,8 +462,7 @@ namespace EPOSServices
 
         public List<Item> MRGetItemsEnterprise(out string Message, out int TotalRows, int StartRow, int NumRows)
         {
-            Message = "OK";
-            return Lists.Page(EnterpriseItems.Rows, StartRow, NumRows, out TotalRows);
+            return Paged(out Message, out TotalRows, EnterpriseItems.Rows, StartRow, NumRows);
         }
     }
 }
