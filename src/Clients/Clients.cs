@@ -43,7 +43,9 @@ namespace Clients
         {
             try
             {
+                CorpCClient old = c;
                 c = new CorpCClient(c.IPAddress, c.Port, c.credentials);
+                old.Abort();
             }
             catch { }
         }
@@ -52,7 +54,9 @@ namespace Clients
         {
             try
             {
+                CorpSClient old = c;
                 c = new CorpSClient(c.IPAddress, c.Port, c.credentials);
+                old.Abort();
             }
             catch { }
         }
@@ -61,7 +65,9 @@ namespace Clients
         {
             try
             {
+                CorpLClient old = c;
                 c = new CorpLClient(c.IPAddress, c.Port, c.credentials);
+                old.Abort();
             }
             catch { }
         }
@@ -70,7 +76,9 @@ namespace Clients
         {
             try
             {
+                StoreSClient old = c;
                 c = new StoreSClient(c.IPAddress, c.Port, c.credentials);
+                old.Abort();
             }
             catch { }
         }
